@@ -7,7 +7,7 @@ internal sealed class _SmallBasicProgram
 {
     internal static void _Main()
     {
-        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
+        SmallBasicApplication.BeginProgram();
         GraphicsWindow.PenColor = "Black";
         GraphicsWindow.PenWidth = 1;
         GraphicsWindow.DrawLine(20, 80, 50, 20);
@@ -48,7 +48,7 @@ internal sealed class _SmallBasicProgram
         GraphicsWindow.DrawLine(100, 180, 90, 160);
 
         TextWindow.PauseIfVisible();
-        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
+        SmallBasicApplication.EndProgram();
     }
 }
 #line default
